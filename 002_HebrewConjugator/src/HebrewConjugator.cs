@@ -15,6 +15,12 @@ namespace HebrewConjugator
             InitializeComponent();
         }
 
+        [STAThread]
+        static void Main()
+        {
+            Application.Run(new HebrewConjugator());
+        }
+
         HebrewConjugation.HebrewWord element;
         int binyan;
 
