@@ -764,8 +764,6 @@ namespace HebrewConjugation
             {
                 result = true;
             }
-            result = root.Substring(2, 1).Equals(Shin);
-            result = root.Substring(2, 1).Equals(Taw);
 
             return result;
         }
