@@ -196,7 +196,7 @@ namespace HebrewConjugation
 			{
 				this.conjugation = new Pa3alNatan();
 			}
-			if (this.binyan.Equals(1) && this.conjugation.IsYakol(this.root))
+			if (this.binyan.Equals(11) && this.conjugation.IsYakol(this.root))
 			{
 				this.conjugation = new Pa3alYakol();
 			}
