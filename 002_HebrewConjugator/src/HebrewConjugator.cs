@@ -162,8 +162,7 @@ namespace HebrewConjugator
 
         /// <summary>
         /// Runs on the button and, because the form's AcceptButton is pushConjugate, on Enter. Only
-        /// a root of exactly three characters is conjugated; the radio handlers call Conjugate
-        /// directly and skip this length check.
+        /// a root of exactly three characters is conjugated; any other length is reported.
         /// </summary>
         private void pushConjugate_Click(object sender, System.EventArgs e)
         {
@@ -176,13 +175,14 @@ namespace HebrewConjugator
         /// <summary>
         /// Entry point for every refresh: reads the selected pattern, builds a new HebrewWord and
         /// fills the infinitive and all three tense pages. The radio handlers pass the raw root
-        /// text, so any length can arrive here.
+        /// text, so a root that is not of three letters is turned away here without a message.
         /// </summary>
         private void Conjugate(string root)
         {
-            // Needed because the radio handlers fire before any root is typed. Without this guard,
-            // selecting a pattern on an empty form would build a word from an empty root.
-            if (string.IsNullOrEmpty(root)) return;
+            // Needed because the radio handlers fire before a whole root is typed. Without this
+            // guard, selecting a pattern would build a word from a root that is not of three
+            // letters, which HebrewWord cannot conjugate.
+            if (root.Length != 3) return;
 
             // Each checked radio maps to a fixed code: Pa3al 1, Pa3ul 2, Nif3al 3, Pi3el 4,
             // Hitpa3el 6, Hif3il 7. No branch here sets 5. If none of these radios is checked,
