@@ -31,8 +31,17 @@ namespace HebrewConjugation
 			root = this.ReplaceLetters(root, true, this.Yud, this.Waw);
 			root = this.ReplaceLetters(root, true, this.He, this.Waw);
 			root = this.He + root;
-			// The perfect gets no inserted Yud. It only adds the He prefix to the converted root.
-			s = this.AddAffixesPerfectTense(root, person, male);
+			// Persons 3 and 6 get the stem with the inserted Yud; the other persons get it without.
+			s = this.InsertBeforeLastConsonant(root, this.Yud);
+			switch (person)
+			{
+			case 1: case 2: case 4: case 5:
+				s = this.AddAffixesPerfectTense(root, person, male);
+				break;
+			case 3: case 6:
+				s = this.AddAffixesPerfectTense(s, person, male);
+				break;
+			}
 			return s;
 		}
 		public override string GetImperfectTense(string root, int person, bool male)
@@ -40,18 +49,17 @@ namespace HebrewConjugation
 			string s = null;
 			root = this.ReplaceLetters(root, true, this.Yud, this.Waw);
 			root = this.ReplaceLetters(root, true, this.He, this.Waw);
-			root = this.InsertBeforeLastConsonant(root, this.Yud);
-			// Every case uses the same stem, so the person and gender branches give the same
-			// result.
+			s = this.InsertBeforeLastConsonant(root, this.Yud);
+			// Only the feminine forms of persons 5 and 6 use the stem without the inserted Yud.
 			switch (person)
 			{
 			case 1: case 2: case 3: case 4:
-				s = this.AddAffixesImperfectTense(root, person, male);
+				s = this.AddAffixesImperfectTense(s, person, male);
 				break;
 			case 5: case 6:
 				if (male)
 				{
-					s = this.AddAffixesImperfectTense(root, person, male);
+					s = this.AddAffixesImperfectTense(s, person, male);
 				}
 				else
 				{

@@ -48,6 +48,8 @@ namespace HebrewConjugation
             Assert.AreEqual(17, hw.getBinyan());
             Assert.AreEqual("להוריד", hw.Conjugate(0, "infinitive", true));
             Assert.AreEqual("הוא מוריד", hw.Conjugate(3, "present", true));
+            Assert.AreEqual("הוא הוריד", hw.Conjugate(3, "perfect", true));
+            Assert.AreEqual("אתן תורדנה", hw.Conjugate(5, "imperfect", false));
         }
     }
 }
