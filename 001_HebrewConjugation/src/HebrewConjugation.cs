@@ -520,7 +520,7 @@ namespace HebrewConjugation
             {
                 person = -1;
             }
-            if (finiteVerbForm.Length.Equals(1))
+            else if (finiteVerbForm.Length.Equals(1))
             {
                 person = -2;
             }

@@ -36,6 +36,7 @@ namespace HebrewConjugation
             Assert.AreEqual("הוא יכתוב", hw.Conjugate(3, "imperfect", true));
             Assert.AreEqual("את תכתבי", hw.Conjugate(2, "imperfect", false));
             Assert.AreEqual("אתן תכתובנה", hw.Conjugate(5, "imperfect", false));
+            Assert.AreEqual("", hw.Conjugate(1, "future", true));
         }
     }
 }
