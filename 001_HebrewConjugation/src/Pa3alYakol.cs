@@ -16,7 +16,7 @@ namespace HebrewConjugation
         {
             string result = null;
             root = InsertBeforeLastConsonant(root, Waw);
-            result = AddAffixesPresentTense(root, person, male, Taw);
+            result = AddAffixesPresentTense(root, person, male, He);
             return result;
         }
 

@@ -16,6 +16,7 @@ namespace HebrewConjugation
             Assert.AreEqual(11, hw.getBinyan());
             Assert.AreEqual("-", hw.Conjugate(0, "infinitive", true));
             Assert.AreEqual("הוא יכול", hw.Conjugate(3, "present", true));
+            Assert.AreEqual("היא יכולה", hw.Conjugate(3, "present", false));
             Assert.AreEqual("אני אוכל", hw.Conjugate(1, "imperfect", true));
             Assert.AreEqual("הוא יוכל", hw.Conjugate(3, "imperfect", true));
             Assert.AreEqual("את תוכלי", hw.Conjugate(2, "imperfect", false));
