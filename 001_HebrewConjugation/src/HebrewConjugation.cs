@@ -204,7 +204,7 @@ namespace HebrewConjugation
         {
             // True when the middle letter is Waw or Yud. Throws for roots shorter than two
             // letters.
-            bool result = ((Array.IndexOf(new string[] { Waw, Yud }, root.Substring(1, 1)) == -1) ? false : true);
+            bool result = Array.IndexOf(new string[] { Waw, Yud }, root.Substring(1, 1)) != -1;
             return result;
         }
 
@@ -440,16 +440,15 @@ namespace HebrewConjugation
         {
             string result = null;
 
-            // Int16 limits lengths to 32767. Longer input overflows the cast.
-            Int16 lengthReplaceText;
-            Int16 lengthCrop;
+            int lengthReplaceText;
+            int lengthCrop;
 
             result = inputText;
 
-            lengthReplaceText = (Int16)replaceText.Length;
+            lengthReplaceText = replaceText.Length;
             // The length of what remains once replaceText is cut off, used for both the start and
             // end cases.
-            lengthCrop = (Int16)(result.Length - lengthReplaceText);
+            lengthCrop = result.Length - lengthReplaceText;
 
             if (beginning)
             {
@@ -628,7 +627,7 @@ namespace HebrewConjugation
         /// <summary>
         /// Exception that is to be included in weak1
         /// </summary>
-        public bool Pa3alGadel(string root)
+        public bool IsGadel(string root)
         {
             bool result;
 
@@ -701,13 +700,7 @@ namespace HebrewConjugation
         {
             string result = null;
 
-            int length = 0;
-            int place = 0;
-
-            length = root.Length;
-            place = length - 1;
-
-            result = root.Insert(place, letter);
+            result = root.Insert(root.Length - 1, letter);
 
             return result;
         }
@@ -719,11 +712,7 @@ namespace HebrewConjugation
         {
             string result = null;
 
-            int place = 0;
-
-            place = 1;
-
-            result = root.Insert(place, letter);
+            result = root.Insert(1, letter);
 
             return result;
         }
@@ -758,7 +747,6 @@ namespace HebrewConjugation
         {
             bool result;
 
-            result = false;
             result = root.Substring(1, 1).Equals(Waw);
             if (root.Equals(Samekh + Bet + Bet))
             {

@@ -188,7 +188,7 @@ namespace HebrewConjugation
 			}
 			// The irregular-verb checks come after the switches, so they replace whatever class
 			// the switches chose.
-			if (this.binyan.Equals(1) && this.conjugation.Pa3alGadel(this.root))
+			if (this.binyan.Equals(1) && this.conjugation.IsGadel(this.root))
 			{
 				this.conjugation = new Pa3alGadel();
 			}

@@ -21,12 +21,11 @@ namespace HebrewConjugation
 			string firstRootLetter = null;
 			string secondRootLetter = null;
 			string thirdRootLetter = null;
-			string twoLetterVersionOfRoot = null;
+			string stem = null;
 			this.Return3RootLetters(root, ref firstRootLetter, ref secondRootLetter, ref thirdRootLetter);
-			// Despite its name, this stem has four letters: a Waw goes between the first and
-			// second radicals.
-			twoLetterVersionOfRoot = firstRootLetter + this.Waw + secondRootLetter + thirdRootLetter;
-			result = this.AddAffixesPresentTense(twoLetterVersionOfRoot, person, male, this.He);
+			// A Waw goes between the first and second radicals.
+			stem = firstRootLetter + this.Waw + secondRootLetter + thirdRootLetter;
+			result = this.AddAffixesPresentTense(stem, person, male, this.He);
 			// These replacements run in order. The first puts Segol before every He, the second
 			// turns a He-Segol-He run into Qamats-He, and the last two drop the He before the
 			// plural endings.
@@ -42,15 +41,15 @@ namespace HebrewConjugation
 			string firstRootLetter = null;
 			string secondRootLetter = null;
 			string thirdRootLetter = null;
-			string twoLetterVersionOfRoot = null;
+			string stem = null;
 			this.Return3RootLetters(root, ref firstRootLetter, ref secondRootLetter, ref thirdRootLetter);
 			// The stem takes Yud in place of the final He. Persons 3 and 6 keep the full root
 			// instead.
-			twoLetterVersionOfRoot = firstRootLetter + secondRootLetter + this.Yud;
+			stem = firstRootLetter + secondRootLetter + this.Yud;
 			switch (person)
 			{
 			case 1: case 2: case 4: case 5:
-				result = this.AddAffixesPerfectTense(twoLetterVersionOfRoot, person, male);
+				result = this.AddAffixesPerfectTense(stem, person, male);
 				break;
 			case 3: case 6:
 				result = this.AddAffixesPerfectTense(root, person, male);
@@ -68,9 +67,9 @@ namespace HebrewConjugation
 			string firstRootLetter = null;
 			string secondRootLetter = null;
 			string thirdRootLetter = null;
-			string twoLetterVersionOfRoot = null;
+			string stem = null;
 			this.Return3RootLetters(root, ref firstRootLetter, ref secondRootLetter, ref thirdRootLetter);
-			twoLetterVersionOfRoot = firstRootLetter + secondRootLetter + this.Yud;
+			stem = firstRootLetter + secondRootLetter + this.Yud;
 			switch (person)
 			{
 			case 1: case 2: case 3: case 4:
@@ -83,7 +82,7 @@ namespace HebrewConjugation
 				}
 				else
 				{
-					result = this.AddAffixesImperfectTense(twoLetterVersionOfRoot, person, male);
+					result = this.AddAffixesImperfectTense(stem, person, male);
 				}
 				break;
 			}

@@ -1,7 +1,7 @@
 namespace HebrewConjugation
 {
     /// <summary>
-    /// Stative Pa3al roots, picked by HebrewWord when Pa3alGadel(root) is true. The present and
+    /// Stative Pa3al roots, picked by HebrewWord when IsGadel(root) is true. The present and
     /// the imperfect insert no Waw, and the feminine present ends in He; the infinitive and the
     /// perfect stay Pa3al's.
     /// </summary>
