@@ -136,7 +136,7 @@ namespace HebrewConjugator
         private System.Windows.Forms.Button pushDalet;
         private System.Windows.Forms.Button pushBet;
         private System.Windows.Forms.Button pushAlef;
-        private System.Windows.Forms.Button pushRe;
+        private System.Windows.Forms.Button pushResh;
         private System.Windows.Forms.Button pushHet;
         private System.Windows.Forms.Button pushTsadi;
         private System.Windows.Forms.Button pushQuf;
@@ -187,17 +187,17 @@ namespace HebrewConjugator
             // Each checked radio maps to a fixed code: Pa3al 1, Pa3ul 2, Nif3al 3, Pi3el 4,
             // Hitpa3el 6, Hif3il 7. No branch here sets 5. If none of these radios is checked,
             // binyan keeps the value from the previous call, or 0 on the first call.
-            if (radioPa3al.Checked == true)
+            if (radioPa3al.Checked)
                 binyan = 1;
-            if (radioPa3ul.Checked == true)
+            if (radioPa3ul.Checked)
                 binyan = 2;
-            if (radioNif3al.Checked == true)
+            if (radioNif3al.Checked)
                 binyan = 3;
-            if (radioPi3el.Checked == true)
+            if (radioPi3el.Checked)
                 binyan = 4;
-            if (radioHitpa3el.Checked == true)
+            if (radioHitpa3el.Checked)
                 binyan = 6;
-            if (radioHif3il.Checked == true)
+            if (radioHif3il.Checked)
                 binyan = 7;
 
             // Must be assigned before the fill calls below. They all read this field rather than
@@ -349,156 +349,112 @@ namespace HebrewConjugator
         /// </summary>
         private void pushAlef_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(1));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(1));
         }
 
         private void pushBet_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(2));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(2));
         }
 
         private void pushGimel_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(3));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(3));
         }
 
         private void pushDalet_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(4));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(4));
         }
 
         private void pushHe_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(5));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(5));
         }
 
         private void pushWaw_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(6));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(6));
         }
 
         private void pushZayin_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(7));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(7));
         }
 
         private void pushHet_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(8));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(8));
         }
 
         private void pushTet_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(9));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(9));
         }
 
         private void pushYud_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(10));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(10));
         }
 
         private void pushKaf_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(11));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(11));
         }
 
         private void pushLamed_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(12));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(12));
         }
 
         private void pushMem_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(13));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(13));
         }
 
         private void pushNun_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(14));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(14));
         }
 
         private void pushSamekh_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(15));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(15));
         }
 
         private void pushAyin_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(16));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(16));
         }
 
         private void pushPe_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(17));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(17));
         }
 
         private void pushTsadi_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(18));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(18));
         }
 
         private void pushQuf_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(19));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(19));
         }
 
-        private void pushRe_Click(object sender, System.EventArgs e)
+        private void pushResh_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(20));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(20));
         }
 
         private void pushShin_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(21));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(21));
         }
 
         private void pushTaw_Click(object sender, System.EventArgs e)
         {
-            HebrewConjugation.HebrewConjugation hebrew = null;
-            hebrew = new HebrewConjugation.HebrewConjugation();
-            WriteCharacter(hebrew.Alefbet(22));
+            WriteCharacter(new HebrewConjugation.HebrewConjugation().Alefbet(22));
         }
         #endregion
 
@@ -602,7 +558,7 @@ namespace HebrewConjugator
             this.pushQuf = new System.Windows.Forms.Button();
             this.pushTsadi = new System.Windows.Forms.Button();
             this.pushHet = new System.Windows.Forms.Button();
-            this.pushRe = new System.Windows.Forms.Button();
+            this.pushResh = new System.Windows.Forms.Button();
             this.pushAlef = new System.Windows.Forms.Button();
             this.pushBet = new System.Windows.Forms.Button();
             this.pushDalet = new System.Windows.Forms.Button();
@@ -1622,16 +1578,16 @@ namespace HebrewConjugator
             this.pushHet.UseVisualStyleBackColor = false;
             this.pushHet.Click += new System.EventHandler(this.pushHet_Click);
             // 
-            // pushRe
+            // pushResh
             // 
-            this.pushRe.BackColor = System.Drawing.SystemColors.ActiveBorder;
-            this.pushRe.Location = new System.Drawing.Point(369, 451);
-            this.pushRe.Name = "pushRe";
-            this.pushRe.Size = new System.Drawing.Size(24, 23);
-            this.pushRe.TabIndex = 60;
-            this.pushRe.Text = "ר";
-            this.pushRe.UseVisualStyleBackColor = false;
-            this.pushRe.Click += new System.EventHandler(this.pushRe_Click);
+            this.pushResh.BackColor = System.Drawing.SystemColors.ActiveBorder;
+            this.pushResh.Location = new System.Drawing.Point(369, 451);
+            this.pushResh.Name = "pushResh";
+            this.pushResh.Size = new System.Drawing.Size(24, 23);
+            this.pushResh.TabIndex = 60;
+            this.pushResh.Text = "ר";
+            this.pushResh.UseVisualStyleBackColor = false;
+            this.pushResh.Click += new System.EventHandler(this.pushResh_Click);
             // 
             // pushAlef
             // 
@@ -2004,7 +1960,7 @@ namespace HebrewConjugator
             this.Controls.Add(this.pushDalet);
             this.Controls.Add(this.pushWaw);
             this.Controls.Add(this.pushHet);
-            this.Controls.Add(this.pushRe);
+            this.Controls.Add(this.pushResh);
             this.Controls.Add(this.pushTsadi);
             this.Controls.Add(this.pushQuf);
             this.Controls.Add(this.pushClear);
