@@ -30,18 +30,8 @@ namespace HebrewConjugation
 			string s = null;
 			root = this.ReplaceLetters(root, true, this.Yud, this.Waw);
 			root = this.ReplaceLetters(root, true, this.He, this.Waw);
-			root = this.He + root;
-			// Persons 3 and 6 get the stem with the inserted Yud; the other persons get it without.
-			s = this.InsertBeforeLastConsonant(root, this.Yud);
-			switch (person)
-			{
-			case 1: case 2: case 4: case 5:
-				s = this.AddAffixesPerfectTense(root, person, male);
-				break;
-			case 3: case 6:
-				s = this.AddAffixesPerfectTense(s, person, male);
-				break;
-			}
+			// Hif3il's perfect adds the He prefix and gives persons 3 and 6 the inserted Yud.
+			s = base.GetPerfectTense(root, person, male);
 			return s;
 		}
 		public override string GetImperfectTense(string root, int person, bool male)
@@ -49,24 +39,8 @@ namespace HebrewConjugation
 			string s = null;
 			root = this.ReplaceLetters(root, true, this.Yud, this.Waw);
 			root = this.ReplaceLetters(root, true, this.He, this.Waw);
-			s = this.InsertBeforeLastConsonant(root, this.Yud);
-			// Only the feminine forms of persons 5 and 6 use the stem without the inserted Yud.
-			switch (person)
-			{
-			case 1: case 2: case 3: case 4:
-				s = this.AddAffixesImperfectTense(s, person, male);
-				break;
-			case 5: case 6:
-				if (male)
-				{
-					s = this.AddAffixesImperfectTense(s, person, male);
-				}
-				else
-				{
-					s = this.AddAffixesImperfectTense(root, person, male);
-				}
-				break;
-			}
+			// Hif3il's imperfect leaves the inserted Yud out of the feminine forms of persons 5 and 6.
+			s = base.GetImperfectTense(root, person, male);
 			return s;
 		}
 	}
